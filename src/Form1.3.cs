@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
@@ -222,6 +224,159 @@ namespace Service_TEC_1089
 			return FTDI_Set(type, adress, ucLength, ucTx_Buffer);
 		}
 
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool ETH_Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
+		{
+			try
+			{
+				byte[] frame = new byte[ComBuildFrame(type, adress, Length, ucTx_Data)];
+				Marshal.Copy((IntPtr)Module1.TxBuffer, frame, 0, frame.Length);
+				netStream.Write(frame, 0, frame.Length);
+				// Address 255 is a broadcast, which no device answers.
+				return adress != 255 && ComReceive();
+			}
+			catch (Exception)
+			{
+				CommError();
+				return true;
+			}
+		}
+
+		private unsafe byte ETH_Set(sbyte type, byte adress, uint ucLength, byte* ucTx_Buffer)
+		{
+			return SetResult(ETH_Query(type, adress, ucLength, ucTx_Buffer));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool FTDI_Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
+		{
+			uint length = ComBuildFrame(type, adress, Length, ucTx_Data);
+			uint written = 0u;
+			Module1.FtStatus = Module1.FT_Write(Module1.FtHandle, Module1.TxBuffer, length, &written);
+			if (Module1.FtStatus != 0u || written != length)
+			{
+				CommError();
+				return true;
+			}
+			return adress != 255 && ComReceive();
+		}
+
+		private unsafe byte FTDI_Set(sbyte type, byte adress, uint ucLength, byte* ucTx_Buffer)
+		{
+			return SetResult(FTDI_Query(type, adress, ucLength, ucTx_Buffer));
+		}
+
+		/// <summary>
+		/// A set is acknowledged by an empty answer and gives 0. A refusal gives the device's error
+		/// code, any other failure 1.
+		/// </summary>
+		private unsafe byte SetResult(bool Failed)
+		{
+			if (Module1.RxLength == 3u && *Module1.RxBuffer == 43)
+			{
+				return HexToUc(Module1.RxBuffer + 1);
+			}
+			return (byte)((Failed || Module1.RxLength != 0u) ? 1u : 0u);
+		}
+
+		/// <summary>
+		/// Writes the frame into Module1.TxBuffer and returns its length: type, address (2 hex),
+		/// sequence (4 hex), payload, CRC (4 hex) and CR.
+		/// </summary>
+		private unsafe uint ComBuildFrame(sbyte type, byte adress, uint Length, byte* ucTx_Data)
+		{
+			byte* frame = Module1.TxBuffer;
+			Module1.ComSequence++;
+			Module1.RxLength = 0u;
+			*frame = (byte)type;
+			AddUcHex(frame + 1, adress);
+			AddUcHex(frame + 3, (byte)(Module1.ComSequence >> 8));
+			AddUcHex(frame + 5, (byte)Module1.ComSequence);
+			for (uint i = 0u; i < Length; i++)
+			{
+				frame[7 + i] = ucTx_Data[i];
+			}
+			ushort crc = CRC16Calc(frame, 7 + Length);
+			AddUcHex(frame + 7 + Length, (byte)(crc >> 8));
+			AddUcHex(frame + 9 + Length, (byte)crc);
+			frame[11 + Length] = 13;
+			return 12u + Length;
+		}
+
+		/// <summary>
+		/// CRC-16-CCITT: polynomial 0x1021, start value 0, no reflection.
+		/// </summary>
+		private unsafe ushort CRC16Calc(byte* data, uint Length)
+		{
+			uint crc = 0u;
+			for (uint i = 0u; i < Length; i++)
+			{
+				crc ^= (uint)data[i] << 8;
+				for (int bit = 0; bit < 8; bit++)
+				{
+					crc = (((crc & 0x8000u) != 0) ? ((crc << 1) ^ 0x1021u) : (crc << 1));
+				}
+			}
+			return (ushort)crc;
+		}
+
+		/// <summary>
+		/// Waits for the answer to the frame in Module1.TxBuffer: ComTimeout for its first byte,
+		/// ComTotalTimeout for all of it. It must start with '!', echo address and sequence and carry
+		/// a good CRC; its payload goes to Module1.RxBuffer. A failed exchange calls CommError. A
+		/// refusal ("+" and the error code) returns true too, but the link stays up.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool ComReceive()
+		{
+			byte* frame = stackalloc byte[1024];
+			uint n = 0u;
+			int start = Environment.TickCount;
+			while (n == 0u || frame[n - 1] != 13)
+			{
+				uint waited = (uint)(Environment.TickCount - start);
+				if (n == 1024u || waited > ((n == 0u) ? Module1.ComTimeout : Module1.ComTotalTimeout))
+				{
+					CommError();
+					return true;
+				}
+				uint available = 0u;
+				uint read = 0u;
+				if (Module1.UseEthernet)
+				{
+					available = (uint)ETHCom.Available;
+					if (available != 0u)
+					{
+						frame[n++] = (byte)netStream.ReadByte();
+					}
+				}
+				else
+				{
+					Module1.FT_GetQueueStatus(Module1.FtHandle, &available);
+					if (available != 0u)
+					{
+						Module1.FT_Read(Module1.FtHandle, frame + n, 1u, &read);
+						n += read;
+					}
+				}
+				if (available == 0u)
+				{
+					Thread.Sleep(1);
+				}
+			}
+			if (n < 12u || *frame != 33 || !IsArrayEqual(6u, frame + 1, Module1.TxBuffer + 1) || HexToUi(frame + n - 5) != CRC16Calc(frame, n - 5))
+			{
+				CommError();
+				return true;
+			}
+			Module1.RxLength = n - 12u;
+			for (uint i = 0u; i < Module1.RxLength; i++)
+			{
+				Module1.RxBuffer[i] = frame[7 + i];
+			}
+			return Module1.RxLength != 0u && *Module1.RxBuffer == 43;
+		}
+
 		private unsafe uint HexToDigit(byte* uc)
 		{
 			return HEXtoNr(*uc);
@@ -276,6 +431,81 @@ namespace Service_TEC_1089
 				}
 				while (num != 0);
 			}
+		}
+
+		/// <summary>
+		/// Writes uc as two upper-case hex digits.
+		/// </summary>
+		private unsafe void AddUcHex(byte* array, byte uc)
+		{
+			*array = (byte)"0123456789ABCDEF"[uc >> 4];
+			array[1] = (byte)"0123456789ABCDEF"[uc & 0xF];
+		}
+
+		/// <summary>
+		/// Writes the eight hex digits of ul, most significant first.
+		/// </summary>
+		private unsafe void AddUlHex(byte* array, uint ul)
+		{
+			AddUcHex(array, (byte)(ul >> 24));
+			AddUcHex(array + 2, (byte)(ul >> 16));
+			AddUcHex(array + 4, (byte)(ul >> 8));
+			AddUcHex(array + 6, (byte)ul);
+		}
+
+		/// <summary>
+		/// Writes the ASCII text and returns its length.
+		/// </summary>
+		private unsafe uint AddText(byte* array, string Text)
+		{
+			for (int i = 0; i < Text.Length; i++)
+			{
+				array[i] = (byte)Text[i];
+			}
+			return (uint)Text.Length;
+		}
+
+		/// <summary>
+		/// Writes a parameter payload: the command, the id (4 hex) and the instance (2 hex), and
+		/// returns its length.
+		/// </summary>
+		private unsafe uint ParPayload(byte* array, string Command, uint ID, byte Instance)
+		{
+			uint num = AddText(array, Command);
+			AddUcHex(array + num, (byte)(ID >> 8));
+			AddUcHex(array + num + 2, (byte)ID);
+			AddUcHex(array + num + 4, Instance);
+			return num + 6;
+		}
+
+		/// <summary>
+		/// Reads one parameter with ?VR into Value. True on failure, as the queries.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool ReadPar(uint ID, byte Instance, out uint Value)
+		{
+			byte* array = stackalloc byte[16];
+			bool result = ME_Query(0, ParPayload(array, "?VR", ID, Instance), array);
+			Value = (result ? 0u : HexToUl(Module1.RxBuffer));
+			return result;
+		}
+
+		/// <summary>
+		/// Writes the VS payload that sets one parameter to Value, and returns its length.
+		/// </summary>
+		private unsafe uint VsPayload(byte* array, uint ID, byte Instance, uint Value)
+		{
+			uint num = ParPayload(array, "VS", ID, Instance);
+			AddUlHex(array + num, Value);
+			return num + 8;
+		}
+
+		/// <summary>
+		/// The payload of the last answer as text.
+		/// </summary>
+		private unsafe string RxText()
+		{
+			return new string((sbyte*)Module1.RxBuffer, 0, (int)Module1.RxLength);
 		}
 
 		private void DebugComOut(byte bt)
@@ -413,6 +643,130 @@ namespace Service_TEC_1089
 			timer_com.Enabled = Module1.ComTimerActive;
 		}
 
+		private void ETH_ComManagement()
+		{
+			if (!Module1.ComOpen)
+			{
+				try
+				{
+					ETHCom = new TcpClient();
+					ETHCom.Connect(label_Ethernet_IP.Text, 50000);
+					netStream = ETHCom.GetStream();
+				}
+				catch (Exception)
+				{
+					CommError();
+					return;
+				}
+				Module1.ComOpen = true;
+			}
+			ComLinkCheck();
+		}
+
+		private unsafe void FTDI_ComManagement()
+		{
+			if (!Module1.ComOpen)
+			{
+				void* handle = null;
+				Module1.FtStatus = Module1.FT_Open(0, &handle);
+				if (Module1.FtStatus != 0u)
+				{
+					CommError();
+					return;
+				}
+				Module1.FtHandle = handle;
+				Module1.FT_SetBaudRate(handle, Convert.ToUInt32(textBox_InitialComSpeed.Text));
+				Module1.FT_SetDataCharacteristics(handle, 8, 0, 0);
+				Module1.FT_SetTimeouts(handle, Module1.ComTimeout, Module1.ComTimeout);
+				Module1.FT_Purge(handle, 3u);
+				Module1.ComOpen = true;
+			}
+			ComLinkCheck();
+		}
+
+		/// <summary>
+		/// With the port open: while the set-address box is checked, the service functions stay off
+		/// and a set-address request is carried out; else, until the service link is up, one query of
+		/// the device status checks it. A device that answers only ?BS is in its bootloader.
+		/// </summary>
+		private unsafe void ComLinkCheck()
+		{
+			byte* array = stackalloc byte[32];
+			if (checkBox_Enable_SetAddress.Checked)
+			{
+				Module1.ServiceComOK = false;
+				if (Module1.SetAddressRequest)
+				{
+					Module1.SetAddressRequest = false;
+					uint num = AddText(array, "SA");
+					AddUlHex(array + num, Convert.ToUInt32(textBox_SetAddress_DevType.Text));
+					AddUlHex(array + num + 8, Convert.ToUInt32(textBox_SetAddress_SN.Text));
+					AddUcHex(array + num + 16, Convert.ToByte(textBox_SetAddress_NewAddress.Text));
+					AddUcHex(array + num + 18, Convert.ToByte(textBox_SetAddress_Option.Text));
+					if (Module1.UseEthernet)
+					{
+						ETH_Set(35, 255, num + 20, array);
+					}
+					else
+					{
+						FTDI_Set(35, 255, num + 20, array);
+					}
+				}
+				return;
+			}
+			if (Module1.ServiceComOK)
+			{
+				return;
+			}
+			CommSetTimeout(STimeout.Status);
+			uint value;
+			bool num2 = ReadPar(104u, 1, out value);
+			CommSetTimeout(STimeout.Standard);
+			if (!num2)
+			{
+				Module1.ServiceComOK = true;
+				Module1.BootloaderComOK = false;
+				timer_com.Interval = 100;
+				initialise_service();
+			}
+			else if (Module1.ComOpen && !BL_Query(0, AddText(array, "?BS"), array))
+			{
+				Module1.BootloaderComOK = true;
+			}
+			else if (Module1.ComOpen)
+			{
+				CommError();
+			}
+		}
+
+		/// <summary>
+		/// Shows the device status (parameter 104) in label_DriverStatus; gray and empty without a
+		/// link.
+		/// </summary>
+		private void SetStateInfo()
+		{
+			uint value;
+			if (!Module1.ServiceComOK || ReadPar(104u, 1, out value))
+			{
+				label_DriverStatus.BackColor = Color.Gray;
+				label_DriverStatus.Text = "";
+				return;
+			}
+			string[] array = new string[6] { "Init", "Ready", "Run", "Error", "Bootloader", "Reset" };
+			label_DriverStatus.Text = ((value < 6) ? array[value] : value.ToString());
+			label_DriverStatus.BackColor = ((value == 3) ? Color.Red : Color.Lime);
+		}
+
+		private void GetFlashStatus()
+		{
+			uint value;
+			string[] array = new string[3] { "Connected", "Connected, saving parameters to flash", "Connected, saving to flash disabled" };
+			if (!ReadPar(109u, 1, out value) && value < 3)
+			{
+				label_status.Text = array[value];
+			}
+		}
+
 		private void initialise_service()
 		{
 			Color lime = Color.Lime;
@@ -471,6 +825,155 @@ namespace Service_TEC_1089
 			}
 		}
 
+		/// <summary>
+		/// The settings: parameter id, instance, Actual label, New field. A TextBox holds the value;
+		/// a ComboBox's item index less one is the value (index 0 is the empty item).
+		/// </summary>
+		private object[][] SettingsTable()
+		{
+			return new object[][]
+			{
+				new object[] { 100, 1, label_DeviceType, textBox_DeviceType },
+				new object[] { 101, 1, label_PAR_VER_HW_VERSION, textBox_PAR_VER_HW_VERSION },
+				new object[] { 102, 1, label_PAR_VER_HW_SERNR, textBox_PAR_VER_HW_SERNR },
+				new object[] { 108, 1, label_PAR_FLASH_SAVE_OFF, comboBox_PAR_FLASH_SAVE_OFF },
+				new object[] { 2050, 1, label_RS485_BaudRate, textBox_RS485_BaudRate },
+				new object[] { 2051, 1, label_PAR_RS485_ADDR, textBox_PAR_RS485_ADDR },
+				new object[] { 2053, 1, label_RS232_BaudRate, textBox_RS232_BaudRate },
+				new object[] { 6000, 1, label_DefaultRoute, textBox_DefaultRoute },
+				new object[] { 6001, 1, label_EnableSource, comboBox_EnableSource },
+				new object[] { 6002, 1, label_PAR_RACK_SERNR, textBox_PAR_RACK_SERNR },
+				new object[] { 6003, 1, label_PAR_HW_TEST_MODE, comboBox_PAR_HW_TEST_MODE },
+				new object[] { 6010, 1, label_Term_0, comboBox_Term_0 },
+				new object[] { 6010, 2, label_Term_1, comboBox_Term_1 },
+				new object[] { 6010, 3, label_Term_2, comboBox_Term_2 },
+				new object[] { 6010, 4, label_Term_3, comboBox_Term_3 },
+				new object[] { 6010, 5, label_Term_4, comboBox_Term_4 },
+				new object[] { 6010, 6, label_Term_5, comboBox_Term_5 },
+				new object[] { 6010, 7, label_Term_6, comboBox_Term_6 },
+				new object[] { 6010, 8, label_Term_7, comboBox_Term_7 },
+				new object[] { 6010, 9, label_Term_8, comboBox_Term_8 },
+				new object[] { 6020, 1, label_IP_1, textBox_IP_1 },
+				new object[] { 6020, 2, label_IP_2, textBox_IP_2 },
+				new object[] { 6020, 3, label_IP_3, textBox_IP_3 },
+				new object[] { 6020, 4, label_IP_4, textBox_IP_4 },
+				new object[] { 6021, 1, label_GW_1, textBox_GW_1 },
+				new object[] { 6021, 2, label_GW_2, textBox_GW_2 },
+				new object[] { 6021, 3, label_GW_3, textBox_GW_3 },
+				new object[] { 6021, 4, label_GW_4, textBox_GW_4 },
+				new object[] { 6022, 1, label_NMask_1, textBox_NMask_1 },
+				new object[] { 6022, 2, label_NMask_2, textBox_NMask_2 },
+				new object[] { 6022, 3, label_NMask_3, textBox_NMask_3 },
+				new object[] { 6022, 4, label_NMask_4, textBox_NMask_4 },
+				new object[] { 6030, 1, label_PAR_DEBUG_WRITE1, textBox_PAR_DEBUG_WRITE1 }
+			};
+		}
+
+		/// <summary>
+		/// 0: read every setting into its Actual label. 1: write every filled New field. 2: the
+		/// .mepar header. 4: the monitor values. 8: the set-address fields follow their Enable box.
+		/// 9: the identification. 10: one .mepar line for every filled New field.
+		/// </summary>
+		private unsafe void PAR_Config(int Mode)
+		{
+			byte* array = stackalloc byte[32];
+			uint value;
+			switch (Mode)
+			{
+				case 2:
+					meparData = meparData + "# " + label_MDevice_Type.Text + " " + label_MPAR_VER_HW_SERNR.Text + " " + label_uc_Version.Text + "\r\n";
+					return;
+				case 4:
+					if (!ReadPar(1020u, 1, out value))
+					{
+						label_MPWR.Text = (*(float*)(&value)).ToString("0.00") + " V";
+					}
+					if (!ReadPar(1021u, 1, out value))
+					{
+						label_M10V.Text = (*(float*)(&value)).ToString("0.00") + " V";
+					}
+					if (!ReadPar(1022u, 1, out value))
+					{
+						label_M33V.Text = (*(float*)(&value)).ToString("0.00") + " V";
+					}
+					if (!ReadPar(105u, 1, out value))
+					{
+						label_Error.Text = value.ToString();
+						label_ErrorDescription.Text = GetErrorText((int)value);
+					}
+					if (!ReadPar(106u, 1, out value))
+					{
+						label_PAR_ERROR_INSTANCE.Text = value.ToString();
+					}
+					if (!ReadPar(107u, 1, out value))
+					{
+						label_PAR_ERROR_PARAMETER.Text = value.ToString();
+					}
+					return;
+				case 8:
+				{
+					bool @checked = checkBox_Enable_SetAddress.Checked;
+					textBox_SetAddress_DevType.Enabled = @checked;
+					textBox_SetAddress_SN.Enabled = @checked;
+					textBox_SetAddress_Option.Enabled = @checked;
+					textBox_SetAddress_NewAddress.Enabled = @checked;
+					button_SetAddress_Set.Enabled = @checked;
+					return;
+				}
+				case 9:
+				{
+					Label[] array2 = new Label[5] { label_MDevice_Type, label_MPAR_VER_HW_VERSION, label_MPAR_VER_HW_SERNR, label_uc_Version, label_uc_BuildNumber };
+					uint[] array3 = new uint[5] { 100u, 101u, 102u, 103u, 110u };
+					for (int i = 0; i < 5; i++)
+					{
+						if (!ReadPar(array3[i], 1, out value))
+						{
+							array2[i].Text = ((int)value).ToString();
+						}
+					}
+					return;
+				}
+			}
+			object[][] settings = SettingsTable();
+			foreach (object[] setting in settings)
+			{
+				uint iD = (uint)(int)setting[0];
+				byte instance = (byte)(int)setting[1];
+				Label label = (Label)setting[2];
+				ComboBox comboBox = setting[3] as ComboBox;
+				string text = ((comboBox == null) ? ((TextBox)setting[3]).Text : ((comboBox.SelectedIndex > 0) ? (comboBox.SelectedIndex - 1).ToString() : ""));
+				if (Mode == 10 && text.Length > 0)
+				{
+					meparData = meparData + new string((sbyte*)array, 0, (int)VsPayload(array, iD, instance, (uint)Convert.ToInt32(text))) + "\r\n";
+				}
+				if (Mode == 1 && text.Length > 0)
+				{
+					byte b = ME_Set(0, VsPayload(array, iD, instance, (uint)Convert.ToInt32(text)), array);
+					if (b != 0)
+					{
+						// A refused value stays in its field.
+						if (Module1.ComOpen)
+						{
+							MessageBox.Show(label.Name.Substring(6) + ": the device refused the value (error " + b.ToString("X2") + ")", "Write Configuration Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						}
+						continue;
+					}
+					if (comboBox == null)
+					{
+						((TextBox)setting[3]).Text = "";
+					}
+					else
+					{
+						comboBox.SelectedIndex = 0;
+					}
+				}
+				if ((Mode == 0 || (Mode == 1 && text.Length > 0)) && !ReadPar(iD, instance, out value))
+				{
+					label.Text = ((comboBox == null) ? ((int)value).ToString() : comboBox.Items[(int)(value + 1)].ToString());
+				}
+			}
+		}
+
 		private unsafe void ServiceEvents()
 		{
 			if (Module1.ReadConfigRequest)
@@ -518,6 +1021,22 @@ namespace Service_TEC_1089
 				Module1.ResetRequest = false;
 				ResetTheDevice();
 			}
+		}
+
+		private unsafe void ResetTheDevice()
+		{
+			byte* array = stackalloc byte[2];
+			ME_Set(0, AddText(array, "RS"), array);
+		}
+
+		/// <summary>
+		/// Sends BL; false when the device acknowledged it.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool JumpToInternalSTM32BootLoader()
+		{
+			byte* array = stackalloc byte[2];
+			return ME_Set(0, AddText(array, "BL"), array) != 0;
 		}
 
 		private void AskIfDeviceAddressShouldBeChangedInLTRSituation()
@@ -589,6 +1108,98 @@ namespace Service_TEC_1089
 			}
 		}
 
+		/// <summary>
+		/// Adds the answer of a Control tab request to listBox_QueryResult: Text, or the device's
+		/// error code when it refused. True when the link failed.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private bool ControlResult(bool Failed, string Text)
+		{
+			if (!Failed)
+			{
+				listBox_QueryResult.Items.Add(Text);
+			}
+			else if (Module1.ComOpen)
+			{
+				listBox_QueryResult.Items.Add("Error " + RxText().Substring(1));
+			}
+			return !Module1.ComOpen;
+		}
+
+		/// <summary>
+		/// A 32-bit value as INT32 and as FLOAT32.
+		/// </summary>
+		private unsafe string ValueText(uint Value)
+		{
+			return "INT32 " + (int)Value + " / FLOAT32 " + (*(float*)(&Value)).ToString(CultureInfo.InvariantCulture);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool Control_GetDeviceInformation()
+		{
+			byte* array = stackalloc byte[4];
+			bool failed = Control_Query(0, AddText(array, "?IF"), array);
+			return ControlResult(failed, RxText());
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool Control_GetVersionInformation()
+		{
+			byte* array = stackalloc byte[4];
+			bool failed = Control_Query(0, AddText(array, "?VI"), array);
+			return ControlResult(failed, RxText());
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool Control_ReadParameter()
+		{
+			byte* array = stackalloc byte[16];
+			bool failed = Control_Query(0, ParPayload(array, "?VR", Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text)), array);
+			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": " + ValueText(HexToUl(Module1.RxBuffer)));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool Control_ReadLimit()
+		{
+			byte* array = stackalloc byte[16];
+			bool failed = Control_Query(0, ParPayload(array, "?VL", Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text)), array);
+			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": Min " + ValueText(HexToUl(Module1.RxBuffer)) + ", Max " + ValueText(HexToUl(Module1.RxBuffer + 8)));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool Control_SetAsFloatParameter()
+		{
+			byte* array = stackalloc byte[24];
+			float num = Convert.ToSingle(textBox_ParValue.Text, CultureInfo.InvariantCulture);
+			byte b = Control_Set(0, VsPayload(array, Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text), *(uint*)(&num)), array);
+			return ControlResult(b != 0, "OK");
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool Control_SetAsintParameter()
+		{
+			byte* array = stackalloc byte[24];
+			byte b = Control_Set(0, VsPayload(array, Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text), (uint)Convert.ToInt32(textBox_ParValue.Text)), array);
+			return ControlResult(b != 0, "OK");
+		}
+
+		/// <summary>
+		/// Sends the trimmed text of textBox_Send_mepar_FileString, one .mepar line, as the payload
+		/// of one set; the result goes to label_status.
+		/// </summary>
+		private unsafe void Send_mepar_FileString()
+		{
+			meparData = textBox_Send_mepar_FileString.Text.Trim();
+			if (meparData.Length == 0)
+			{
+				MessageBox.Show("Enter a line of a .mepar file to send.", "Send String", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
+			byte* array = stackalloc byte[meparData.Length];
+			byte b = ME_Set(0, AddText(array, meparData), array);
+			label_status.Text = ((b == 0) ? "String sent" : ("String refused (error " + b.ToString("X2") + ")"));
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		private bool ConvToBool(string value)
 		{
@@ -642,6 +1253,188 @@ namespace Service_TEC_1089
 			progressBar_Bootloader.Value = 0;
 			MessageBox.Show("Firmware Update Error\n" + Error, "Bootloader Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			return 0u;
+		}
+
+		/// <summary>
+		/// Reads the Intel HEX file chosen in openFileDialog_hex (records 00 data, 01 end, 02 and 04
+		/// address extension, each checksum checked) into Module1.HexImage, from its lowest address
+		/// on, gaps filled with 0xFF; its CRC is CRC32Calc over the image as little-endian words,
+		/// padded with 0xFF to a multiple of 4 bytes.
+		/// </summary>
+		private unsafe void LoadHexFile()
+		{
+			if (openFileDialog_hex.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			string[] array = File.ReadAllLines(openFileDialog_hex.FileName);
+			List<uint> list = new List<uint>();
+			List<byte[]> list2 = new List<byte[]>();
+			uint num = 0u;
+			uint num2 = uint.MaxValue;
+			uint num3 = 0u;
+			bool flag = false;
+			string text = null;
+			foreach (string text2 in array)
+			{
+				string text3 = text2.Trim();
+				if (text3.Length == 0 || flag)
+				{
+					continue;
+				}
+				byte[] array2 = new byte[(text3.Length - 1) / 2];
+				byte b = 0;
+				for (int j = 0; j < array2.Length; j++)
+				{
+					array2[j] = HEXtoChar((byte)text3[2 * j + 1], (byte)text3[2 * j + 2]);
+					b = (byte)(b + array2[j]);
+				}
+				if (text3[0] != ':' || text3.Length % 2 == 0 || array2.Length < 5 || array2.Length != array2[0] + 5 || b != 0)
+				{
+					text = "Bad record: " + text3;
+					break;
+				}
+				uint num4 = (uint)((array2[1] << 8) | array2[2]);
+				switch (array2[3])
+				{
+					case 0:
+					{
+						byte[] array3 = new byte[array2[0]];
+						Array.Copy(array2, 4, array3, 0, array3.Length);
+						list.Add(num + num4);
+						list2.Add(array3);
+						num2 = Math.Min(num2, num + num4);
+						num3 = Math.Max(num3, (uint)((int)(num + num4) + array3.Length));
+						break;
+					}
+					case 1:
+						flag = true;
+						break;
+					case 2:
+						num = (uint)((array2[4] << 8) | array2[5]) << 4;
+						break;
+					case 4:
+						num = (uint)((array2[4] << 8) | array2[5]) << 16;
+						break;
+				}
+			}
+			if (text == null && (!flag || list.Count == 0))
+			{
+				text = "No data or no end record";
+			}
+			if (text != null)
+			{
+				MessageBox.Show("The file " + openFileDialog_hex.FileName + " is not a valid hex file.\n" + text, "Load Hex File", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
+			uint num5 = num3 - num2;
+			byte[] array4 = new byte[(num5 + 3) & 0xFFFFFFFCu];
+			for (int k = 0; k < array4.Length; k++)
+			{
+				array4[k] = byte.MaxValue;
+			}
+			for (int l = 0; l < list.Count; l++)
+			{
+				Array.Copy(list2[l], 0L, array4, list[l] - num2, list2[l].Length);
+			}
+			uint num6 = uint.MaxValue;
+			for (int m = 0; m < array4.Length; m += 4)
+			{
+				num6 = CRC32Calc(num6, BitConverter.ToUInt32(array4, m));
+			}
+			Module1.HexImage = array4;
+			Module1.HexImageSize = num5;
+			Module1.HexImageCRC = num6;
+			button_UpdateDevice.Enabled = true;
+		}
+
+		/// <summary>
+		/// One step of the update: BU (size and CRC), the BW blocks of at most 128 bytes, BF, then
+		/// ?BS until the device is no longer busy. Returns 0 to be called again at once, non-zero to
+		/// wait for the next tick. A link that drops after the image was acknowledged is the device
+		/// restarting with it.
+		/// </summary>
+		private unsafe uint BootloaderExec()
+		{
+			if (!Module1.BootloaderUpdateRunning)
+			{
+				Module1.BootloaderStep = 0u;
+				return 1u;
+			}
+			byte* array = stackalloc byte[300];
+			uint num = Module1.BootloaderOffset;
+			switch (Module1.BootloaderStep)
+			{
+				case 0u:
+				{
+					uint num2 = AddText(array, "BU");
+					AddUlHex(array + num2, Module1.HexImageSize);
+					AddUlHex(array + num2 + 8, Module1.HexImageCRC);
+					CommSetTimeout(STimeout.MaxMenuTimeout);
+					byte b = ME_Set(0, num2 + 16, array);
+					CommSetTimeout(STimeout.Standard);
+					if (b != 0)
+					{
+						return BootloaderError("The device did not start the update (error " + b.ToString("X2") + ")");
+					}
+					Module1.BootloaderOffset = 0u;
+					Module1.BootloaderStep = 1u;
+					return 0u;
+				}
+				case 1u:
+				{
+					uint num3 = Math.Min(128u, Module1.HexImageSize - num);
+					uint num4 = AddText(array, "BW");
+					AddUlHex(array + num4, num);
+					for (uint i = 0u; i < num3; i++)
+					{
+						AddUcHex(array + num4 + 8 + 2 * i, Module1.HexImage[num + i]);
+					}
+					byte b2 = ME_Set(0, num4 + 8 + 2 * num3, array);
+					if (b2 != 0)
+					{
+						return BootloaderError("Writing at offset " + num + " failed (error " + b2.ToString("X2") + ")");
+					}
+					Module1.BootloaderOffset = num + num3;
+					progressBar_Bootloader.Value = (int)((long)Module1.BootloaderOffset * (long)progressBar_Bootloader.Maximum / Module1.HexImageSize);
+					if (Module1.BootloaderOffset >= Module1.HexImageSize)
+					{
+						Module1.BootloaderStep = 2u;
+					}
+					return 0u;
+				}
+				case 2u:
+				{
+					byte b3 = ME_Set(0, AddText(array, "BF"), array);
+					if (b3 != 0)
+					{
+						return BootloaderError("The device did not finish the update (error " + b3.ToString("X2") + ")");
+					}
+					Module1.BootloaderStep = 3u;
+					return 1u;
+				}
+				default:
+				{
+					bool flag = BL_Query(0, AddText(array, "?BS"), array);
+					if (flag && Module1.ComOpen)
+					{
+						return BootloaderError("The device refused the status query");
+					}
+					uint num5 = (flag ? 0u : HexToUc(Module1.RxBuffer));
+					if ((num5 & 1) != 0)
+					{
+						return 1u;
+					}
+					if (!BootloaderOK(num5))
+					{
+						return BootloaderError("The device rejected the image (CRC error)");
+					}
+					Module1.BootloaderUpdateRunning = false;
+					Module1.BootloaderStep = 0u;
+					MessageBox.Show("Firmware Update successful", "Bootloader", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					return 1u;
+				}
+			}
 		}
 
 		private string GetErrorText(int ErrorNumber)
@@ -776,6 +1569,69 @@ namespace Service_TEC_1089
 		}
 
 		/// <summary>
+		/// Writes "[Config]" and Key=Value for every setting read from the device: Key is the
+		/// Actual label's name without "label_", Value its text.
+		/// </summary>
+		private void ExportIniConfig()
+		{
+			if (saveFileDialog_Ini.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			StreamWriter streamWriter = new StreamWriter(saveFileDialog_Ini.FileName);
+			streamWriter.WriteLine("[Config]");
+			object[][] settings = SettingsTable();
+			foreach (object[] setting in settings)
+			{
+				Label label = (Label)setting[2];
+				if (label.Text != "?")
+				{
+					streamWriter.WriteLine(label.Name.Substring(6) + "=" + label.Text);
+				}
+			}
+			streamWriter.Close();
+		}
+
+		/// <summary>
+		/// Reads an exported file into the New fields; a list takes the item with that text.
+		/// Unknown keys are skipped.
+		/// </summary>
+		private void ImportIniConfig()
+		{
+			if (openFileDialog_Ini.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			int num = 0;
+			string[] array = File.ReadAllLines(openFileDialog_Ini.FileName);
+			foreach (string text in array)
+			{
+				int num2 = text.IndexOf('=');
+				object[][] settings = SettingsTable();
+				foreach (object[] setting in settings)
+				{
+					if (num2 > 0 && ((Label)setting[2]).Name == "label_" + text.Substring(0, num2).Trim())
+					{
+						string text2 = text.Substring(num2 + 1).Trim();
+						if (setting[3] is ComboBox comboBox)
+						{
+							comboBox.SelectedIndex = comboBox.Items.IndexOf(text2);
+						}
+						else
+						{
+							((TextBox)setting[3]).Text = text2;
+						}
+						num++;
+					}
+				}
+			}
+			if (num == 0)
+			{
+				MessageBox.Show("The file " + openFileDialog_Ini.FileName + " holds no known setting.", "Import Config", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+		}
+
+		/// <summary>
 		/// Processes one whole 32-bit word MSB-first with polynomial 0x04C11DB7 and no bit
 		/// reflection. The caller supplies the start value and chains the result into the next
 		/// call.
@@ -802,6 +1658,75 @@ namespace Service_TEC_1089
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{
+		}
+
+		/// <summary>
+		/// Hides the login tabs, reads the arguments -USB, -ETH host and -ADR n into the Actual
+		/// labels of "Service Communication Settings", and starts the timer.
+		/// </summary>
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			string[] commandLineArgs = Environment.GetCommandLineArgs();
+			ServiceSWName = Path.GetFileName(commandLineArgs[0]);
+			tabControl1.TabPages.Remove(tabPage_Expert);
+			tabControl1.TabPages.Remove(tabPage_Control);
+			tabControl1.TabPages.Remove(tabPage_Debug);
+			tabControl1.TabPages.Remove(tabPage_ME);
+			for (int i = 1; i < commandLineArgs.Length; i++)
+			{
+				if (commandLineArgs[i] == "-USB")
+				{
+					label_ServiceSoftware_Connection.Text = "USB";
+				}
+				else if (commandLineArgs[i] == "-ETH" && i + 1 < commandLineArgs.Length)
+				{
+					label_ServiceSoftware_Connection.Text = "Ethernet";
+					label_Ethernet_IP.Text = commandLineArgs[++i];
+				}
+				else if (commandLineArgs[i] == "-ADR" && i + 1 < commandLineArgs.Length)
+				{
+					label_DeviceAddressForServiceCom.Text = commandLineArgs[++i];
+				}
+			}
+			SetServiceCommunication();
+			Module1.timeBeginPeriod(1u);
+			Module1.TimerPeriod = 1u;
+			Module1.ComTimerActive = true;
+			timer_com.Interval = 100;
+			timer_com.Enabled = true;
+		}
+
+		/// <summary>
+		/// "Set and Reconnect": the filled New fields replace the settings in use; the link is
+		/// closed and the timer opens it again with them.
+		/// </summary>
+		private void ChangeServiceCommunication()
+		{
+			CommError();
+			if (textBox_DeviceAddressForServiceCom.Text.Length > 0)
+			{
+				label_DeviceAddressForServiceCom.Text = textBox_DeviceAddressForServiceCom.Text;
+			}
+			if (comboBox_ServiceSoftware_Connection.SelectedIndex >= 0)
+			{
+				label_ServiceSoftware_Connection.Text = comboBox_ServiceSoftware_Connection.Text;
+			}
+			if (textBox_Ethernet_IP.Text.Length > 0)
+			{
+				label_Ethernet_IP.Text = textBox_Ethernet_IP.Text;
+			}
+			SetServiceCommunication();
+		}
+
+		/// <summary>
+		/// Takes the Actual labels of "Service Communication Settings" into use and shows the
+		/// arguments that start the program with them.
+		/// </summary>
+		private void SetServiceCommunication()
+		{
+			Module1.UseEthernet = label_ServiceSoftware_Connection.Text == "Ethernet";
+			Module1.DeviceAddress = Convert.ToInt32(label_DeviceAddressForServiceCom.Text);
+			textBox_ApplicationArguments.Text = ServiceSWName + (Module1.UseEthernet ? (" -ETH " + label_Ethernet_IP.Text) : " -USB") + " -ADR " + Module1.DeviceAddress;
 		}
 
 		private unsafe void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -304,7 +304,7 @@ namespace Service_TEC_1089
         private TabPage tabPage1;
         /// <summary>
         /// This is the container that the designer code registers components in. The null check in
-        /// DisposeComponents covers the case where it was never created.
+        /// DisposeResources covers the case where it was never created.
         /// </summary>
         private IContainer components;
 
@@ -323,7 +323,7 @@ namespace Service_TEC_1089
         /// container, so objects kept outside it, such as the TCP client and network stream fields,
         /// are not released here.
         /// </summary>
-        private void DisposeComponents()
+        private void DisposeResources()
         {
             // The container can be null if no component was ever added to it. The check lets this
             // method run at any point without a NullReferenceException.
