@@ -30,6 +30,8 @@ namespace Service_TEC_1089.Tests
 		static FormTest()
 		{
 			Console.SetOut(TextWriter.Synchronized(console));
+			// Mono's file dialogs first open the desktop folder, and refuse to save where it is missing.
+			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
 			Thread thread = new Thread(() => { foreach (Action action in work.GetConsumingEnumerable()) action(); });
 			thread.IsBackground = true;
 			thread.SetApartmentState(ApartmentState.STA);
@@ -39,7 +41,8 @@ namespace Service_TEC_1089.Tests
 		protected DeviceStandIn Device;
 		protected Form1 Form;
 		protected readonly List<string> Messages = new List<string>();
-		protected readonly string Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+		// One folder for the whole run: Mono's file dialogs go back to the folder they saw last.
+		protected static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Service_TEC_1089.Tests")).FullName;
 
 		protected FormTest()
 		{
@@ -49,7 +52,6 @@ namespace Service_TEC_1089.Tests
 			}
 			Module1.DeviceAddress = 0;
 			Module1.BootloaderStep = 0u;
-			Directory.CreateDirectory(Folder);
 			Device = StartDevice(1);
 		}
 
@@ -64,7 +66,6 @@ namespace Service_TEC_1089.Tests
 				}
 			});
 			Device.Stop();
-			Directory.Delete(Folder, true);
 		}
 
 		protected static DeviceStandIn StartDevice(int address)
@@ -180,20 +181,22 @@ namespace Service_TEC_1089.Tests
 		protected void Answering(string fileName, Action action)
 		{
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+			HashSet<Form> answered = new HashSet<Form>();
 			timer.Tick += delegate
 			{
-				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).ToList())
+				// Each dialog is answered once, after this tick has returned.
+				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible && answered.Add(f)).ToList())
 				{
 					List<Control> controls = All(form).ToList();
 					if (form.Text == "Save As" || form.Text == "Open")
 					{
 						controls.OfType<ComboBox>().First(c => c.Visible && c.Enabled && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-						controls.OfType<Button>().First(b => b.Text == form.Text || b.Text == "Save").PerformClick();
+						form.BeginInvoke((Action)controls.OfType<Button>().First(b => b.Text == form.Text || b.Text == "Save").PerformClick);
 					}
 					else
 					{
 						Messages.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-						controls.OfType<Button>().First().PerformClick();
+						form.BeginInvoke((Action)controls.OfType<Button>().First().PerformClick);
 					}
 				}
 			};
