@@ -726,6 +726,7 @@ namespace Service_TEC_1089
 			{
 				Module1.ServiceComOK = true;
 				Module1.BootloaderComOK = false;
+				Module1.FlashStatus = uint.MaxValue;
 				timer_com.Interval = 100;
 				initialise_service();
 			}
@@ -757,13 +758,18 @@ namespace Service_TEC_1089
 			label_DriverStatus.BackColor = ((value == 3) ? Color.Red : Color.Lime);
 		}
 
+		/// <summary>
+		/// Shows the flash status (parameter 109) in label_status when it changed, so that a result
+		/// shown there stays until then.
+		/// </summary>
 		private void GetFlashStatus()
 		{
 			uint value;
 			string[] array = new string[3] { "Connected", "Connected, saving parameters to flash", "Connected, saving to flash disabled" };
-			if (!ReadPar(109u, 1, out value) && value < 3)
+			if (!ReadPar(109u, 1, out value) && value < 3 && value != Module1.FlashStatus)
 			{
 				label_status.Text = array[value];
+				Module1.FlashStatus = value;
 			}
 		}
 
@@ -1351,8 +1357,7 @@ namespace Service_TEC_1089
 		/// <summary>
 		/// One step of the update: BU (size and CRC), the BW blocks of at most 128 bytes, BF, then
 		/// ?BS until the device is no longer busy. Returns 0 to be called again at once, non-zero to
-		/// wait for the next tick. A link that drops after the image was acknowledged is the device
-		/// restarting with it.
+		/// wait for the next tick.
 		/// </summary>
 		private unsafe uint BootloaderExec()
 		{
@@ -1415,12 +1420,12 @@ namespace Service_TEC_1089
 				}
 				default:
 				{
-					bool flag = BL_Query(0, AddText(array, "?BS"), array);
-					if (flag && Module1.ComOpen)
+					if (BL_Query(0, AddText(array, "?BS"), array))
 					{
-						return BootloaderError("The device refused the status query");
+						// A link that dropped, while the device restarts, is asked again once it is back.
+						return Module1.ComOpen ? BootloaderError("The device refused the status query") : 1u;
 					}
-					uint num5 = (flag ? 0u : HexToUc(Module1.RxBuffer));
+					uint num5 = HexToUc(Module1.RxBuffer);
 					if ((num5 & 1) != 0)
 					{
 						return 1u;

@@ -48,6 +48,8 @@ namespace Service_TEC_1089
 		public static byte* TxBuffer = (byte*)Marshal.AllocHGlobal(1024);
 		public static byte* RxBuffer = (byte*)Marshal.AllocHGlobal(1024);
 		public static uint RxLength;
+		// The flash status that label_status shows (GetFlashStatus).
+		public static uint FlashStatus;
 
 		public static uint DebugComOutInitGuard;
 		public static uint DebugComOutCount;

@@ -27,6 +27,9 @@ namespace Service_TEC_1089.Tests
 				Assert.Equal("128", Text("label_NMask_4"));
 				Assert.Equal("-5", Text("label_PAR_DEBUG_WRITE1"));
 				Assert.Equal("Enabled", Text("label_PAR_FLASH_SAVE_OFF"));
+				Device[109, 1] = 2;
+				Tick();
+				Assert.Equal("Connected, saving to flash disabled", Text("label_status"));
 			});
 		}
 
@@ -122,6 +125,7 @@ namespace Service_TEC_1089.Tests
 				Start(true);
 				Get<TextBox>("textBox_Send_mepar_FileString").Text = "VS177001000000FF";
 				Click("button_Send_mepar_String");
+				Tick();
 				Tick();
 				Assert.Equal("String refused (error 07)", Text("label_status"));
 				TakenFrames();
