@@ -1,9 +1,5 @@
 using System;
 using System.Drawing;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using Xunit;
 
 namespace Service_TEC_1089.Tests
@@ -86,50 +82,28 @@ namespace Service_TEC_1089.Tests
 			});
 		}
 
-		/// <summary>
-		/// A peer on port 50000 that answers each frame with what reply makes of it, until the
-		/// returned action closes it.
-		/// </summary>
-		static Action Peer(Func<string, string> reply)
+		/// <summary>A peer on port 50000 that answers each frame with what reply makes of it.</summary>
+		class Peer : Stubs.DeviceStandIn
 		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 50000);
-			listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-			listener.Start();
-			TcpClient client = null;
-			Thread thread = new Thread(() =>
+			readonly Func<string, string> reply;
+
+			public Peer(Func<string, string> reply) : base(50000, 1)
 			{
-				try
-				{
-					while (true)
-					{
-						client = listener.AcceptTcpClient();
-						NetworkStream stream = client.GetStream();
-						StringBuilder frame = new StringBuilder();
-						int b;
-						while ((b = stream.ReadByte()) >= 0)
-						{
-							if (b != 13)
-							{
-								frame.Append((char)b);
-								continue;
-							}
-							byte[] answer = Encoding.ASCII.GetBytes(reply(frame.ToString()));
-							frame.Length = 0;
-							stream.Write(answer, 0, answer.Length);
-						}
-					}
-				}
-				catch (Exception)
-				{
-				}
-			});
-			thread.Start();
-			return () =>
+				this.reply = reply;
+			}
+
+			public override string Take(string frame, out bool close)
 			{
-				listener.Stop();
-				client?.Close();
-				thread.Join();
-			};
+				close = false;
+				return reply(frame);
+			}
+		}
+
+		void ReplaceDevice(Func<string, string> reply)
+		{
+			Device.Stop();
+			Device = new Peer(reply);
+			Device.Start();
 		}
 
 		static string Crc(string text)
@@ -140,9 +114,8 @@ namespace Service_TEC_1089.Tests
 		[Fact]
 		public void FrameCarriesItsCrcAndTheEchoIsAccepted()
 		{
-			Device.Stop();
 			string first = null;
-			Action stop = Peer(frame =>
+			ReplaceDevice(frame =>
 			{
 				first = first ?? frame;
 				string answer = "!" + frame.Substring(1, 6) + "00000001";
@@ -158,7 +131,6 @@ namespace Service_TEC_1089.Tests
 				Assert.Equal("%000001?VR006801738D", first);
 				Assert.Equal("Ready", Text("label_DriverStatus"));
 			});
-			stop();
 		}
 
 		[Theory]
@@ -167,9 +139,8 @@ namespace Service_TEC_1089.Tests
 		[InlineData("other address")]
 		public void BadReplyFailsTheQuery(string fault)
 		{
-			Device.Stop();
 			int replies = 0;
-			Action stop = Peer(frame =>
+			ReplaceDevice(frame =>
 			{
 				replies++;
 				string answer = "!" + frame.Substring(1, 6) + "00000001";
@@ -193,7 +164,6 @@ namespace Service_TEC_1089.Tests
 				Assert.False(Module1.ComOpen);
 				Assert.Equal("Communication error with Device", Text("label_status"));
 			});
-			stop();
 		}
 	}
 }
