@@ -720,9 +720,9 @@ namespace Service_TEC_1089
 			}
 			CommSetTimeout(STimeout.Status);
 			uint value;
-			bool num2 = ReadPar(104u, 1, out value);
+			bool flag = ReadPar(104u, 1, out value);
 			CommSetTimeout(STimeout.Standard);
-			if (!num2)
+			if (!flag)
 			{
 				Module1.ServiceComOK = true;
 				Module1.BootloaderComOK = false;
@@ -890,17 +890,15 @@ namespace Service_TEC_1089
 					meparData = meparData + "# " + label_MDevice_Type.Text + " " + label_MPAR_VER_HW_SERNR.Text + " " + label_uc_Version.Text + "\r\n";
 					return;
 				case 4:
-					if (!ReadPar(1020u, 1, out value))
+				{
+					// The supplies are parameters 1020 to 1022.
+					Label[] array4 = new Label[3] { label_MPWR, label_M10V, label_M33V };
+					for (int j = 0; j < 3; j++)
 					{
-						label_MPWR.Text = (*(float*)(&value)).ToString("0.00") + " V";
-					}
-					if (!ReadPar(1021u, 1, out value))
-					{
-						label_M10V.Text = (*(float*)(&value)).ToString("0.00") + " V";
-					}
-					if (!ReadPar(1022u, 1, out value))
-					{
-						label_M33V.Text = (*(float*)(&value)).ToString("0.00") + " V";
+						if (!ReadPar(1020u + (uint)j, 1, out value))
+						{
+							array4[j].Text = (*(float*)(&value)).ToString("0.00") + " V";
+						}
 					}
 					if (!ReadPar(105u, 1, out value))
 					{
@@ -916,6 +914,7 @@ namespace Service_TEC_1089
 						label_PAR_ERROR_PARAMETER.Text = value.ToString();
 					}
 					return;
+				}
 				case 8:
 				{
 					bool @checked = checkBox_Enable_SetAddress.Checked;
@@ -1391,9 +1390,9 @@ namespace Service_TEC_1089
 					uint num3 = Math.Min(128u, Module1.HexImageSize - num);
 					uint num4 = AddText(array, "BW");
 					AddUlHex(array + num4, num);
-					for (uint i = 0u; i < num3; i++)
+					fixed (byte* ptr = Module1.HexImage)
 					{
-						AddUcHex(array + num4 + 8 + 2 * i, Module1.HexImage[num + i]);
+						AddUcArrayHex(array + num4 + 8, (sbyte*)(ptr + num), num3);
 					}
 					byte b2 = ME_Set(0, num4 + 8 + 2 * num3, array);
 					if (b2 != 0)
@@ -1608,14 +1607,19 @@ namespace Service_TEC_1089
 				return;
 			}
 			int num = 0;
+			object[][] settings = SettingsTable();
 			string[] array = File.ReadAllLines(openFileDialog_Ini.FileName);
 			foreach (string text in array)
 			{
 				int num2 = text.IndexOf('=');
-				object[][] settings = SettingsTable();
+				if (num2 <= 0)
+				{
+					continue;
+				}
+				string text3 = "label_" + text.Substring(0, num2).Trim();
 				foreach (object[] setting in settings)
 				{
-					if (num2 > 0 && ((Label)setting[2]).Name == "label_" + text.Substring(0, num2).Trim())
+					if (((Label)setting[2]).Name == text3)
 					{
 						string text2 = text.Substring(num2 + 1).Trim();
 						if (setting[3] is ComboBox comboBox)
