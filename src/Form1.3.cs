@@ -947,13 +947,19 @@ namespace Service_TEC_1089
 				Label label = (Label)setting[2];
 				ComboBox comboBox = setting[3] as ComboBox;
 				string text = ((comboBox == null) ? ((TextBox)setting[3]).Text : ((comboBox.SelectedIndex > 0) ? (comboBox.SelectedIndex - 1).ToString() : ""));
+				int number = 0;
+				if ((Mode == 1 || Mode == 10) && text.Length > 0 && !int.TryParse(text, out number))
+				{
+					MessageBox.Show(label.Name.Substring(6) + ": '" + text + "' is not a number", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					continue;
+				}
 				if (Mode == 10 && text.Length > 0)
 				{
-					meparData = meparData + new string((sbyte*)array, 0, (int)VsPayload(array, iD, instance, (uint)Convert.ToInt32(text))) + "\r\n";
+					meparData = meparData + new string((sbyte*)array, 0, (int)VsPayload(array, iD, instance, (uint)number)) + "\r\n";
 				}
 				if (Mode == 1 && text.Length > 0)
 				{
-					byte b = ME_Set(0, VsPayload(array, iD, instance, (uint)Convert.ToInt32(text)), array);
+					byte b = ME_Set(0, VsPayload(array, iD, instance, (uint)number), array);
 					if (b != 0)
 					{
 						// A refused value stays in its field.
@@ -1046,9 +1052,12 @@ namespace Service_TEC_1089
 
 		private void AskIfDeviceAddressShouldBeChangedInLTRSituation()
 		{
-			// Convert.ToInt32 throws on non-numeric text in either field. Answering No only
-			// empties the new address; the write request is still raised by the caller.
-			if (textBox_PAR_RS485_ADDR.Text.Length > 0 && Convert.ToInt32(textBox_PAR_RS485_ADDR.Text) != Convert.ToInt32(label_PAR_RS485_ADDR.Text) && MessageBox.Show("Changing the 'Device Address' will result in an LTR-1200 communication error! Rebooting the LTR-1200 will be required.\nPlease make sure that the new ‘Device Address’ is only used once in this LTR-1200.\nDo you really want to change the Device Address?", "Device Address Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No)
+			// Text that is not a number is left to Write Config, which refuses it; an address not yet
+			// read counts as a change. Answering No only empties the new address; the write request
+			// is still raised by the caller.
+			int address;
+			int actual;
+			if (int.TryParse(textBox_PAR_RS485_ADDR.Text, out address) && (!int.TryParse(label_PAR_RS485_ADDR.Text, out actual) || address != actual) && MessageBox.Show("Changing the 'Device Address' will result in an LTR-1200 communication error! Rebooting the LTR-1200 will be required.\nPlease make sure that the new ‘Device Address’ is only used once in this LTR-1200.\nDo you really want to change the Device Address?", "Device Address Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No)
 			{
 				textBox_PAR_RS485_ADDR.Text = "";
 			}

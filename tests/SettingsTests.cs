@@ -58,6 +58,21 @@ namespace Service_TEC_1089.Tests
 		}
 
 		[Fact]
+		public void WriteConfigRefusesAnAddressThatIsNotANumber()
+		{
+			OnUi(() =>
+			{
+				Start(true);
+				Get<TextBox>("textBox_PAR_RS485_ADDR").Text = "abc";
+				Click("button_WriteConfig");
+				Answering(null, Tick);
+				Assert.Equal("Error: PAR_RS485_ADDR: 'abc' is not a number", Messages.Single());
+				Assert.Equal("abc", Text("textBox_PAR_RS485_ADDR"));
+				Assert.DoesNotContain(TakenFrames(), f => f.Contains("VS"));
+			});
+		}
+
+		[Fact]
 		public void ExportWritesTheActualValues()
 		{
 			string file = Path.Combine(Folder, Guid.NewGuid() + "config.ini");
