@@ -1017,6 +1017,7 @@ namespace Service_TEC_1089
 					if (Module1.FtHandle != null)
 					{
 						Module1.FtStatus = Module1.FT_Close(Module1.FtHandle);
+						Module1.FtHandle = null;
 					}
 					label_status.Text = "STM32 is now in Bootloader Mode. Please restart the Service Software to reconnect.";
 					Module1.ComTimerActive = false;
