@@ -698,11 +698,20 @@ namespace Service_TEC_1089
 				if (Module1.SetAddressRequest)
 				{
 					Module1.SetAddressRequest = false;
+					uint type;
+					uint serial;
+					byte address;
+					byte option;
+					if (!uint.TryParse(textBox_SetAddress_DevType.Text, out type) || !uint.TryParse(textBox_SetAddress_SN.Text, out serial) || !byte.TryParse(textBox_SetAddress_NewAddress.Text, out address) || !byte.TryParse(textBox_SetAddress_Option.Text, out option))
+					{
+						MessageBox.Show("Device Type, Device S/N, Option and New Device Address must be numbers.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						return;
+					}
 					uint num = AddText(array, "SA");
-					AddUlHex(array + num, Convert.ToUInt32(textBox_SetAddress_DevType.Text));
-					AddUlHex(array + num + 8, Convert.ToUInt32(textBox_SetAddress_SN.Text));
-					AddUcHex(array + num + 16, Convert.ToByte(textBox_SetAddress_NewAddress.Text));
-					AddUcHex(array + num + 18, Convert.ToByte(textBox_SetAddress_Option.Text));
+					AddUlHex(array + num, type);
+					AddUlHex(array + num + 8, serial);
+					AddUcHex(array + num + 16, address);
+					AddUcHex(array + num + 18, option);
 					if (Module1.UseEthernet)
 					{
 						ETH_Set(35, 255, num + 20, array);
@@ -1165,11 +1174,32 @@ namespace Service_TEC_1089
 			return ControlResult(failed, RxText());
 		}
 
+		/// <summary>
+		/// The Parameter ID and Instance fields as numbers; false, after a message, when either is not one.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private bool ParameterFields(out uint ID, out byte Instance)
+		{
+			Instance = 0;
+			if (uint.TryParse(textBox_PramID.Text, out ID) && byte.TryParse(textBox_ParInst.Text, out Instance))
+			{
+				return true;
+			}
+			MessageBox.Show("Parameter ID and Parameter Instance must be numbers.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			return false;
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_ReadParameter()
 		{
 			byte* array = stackalloc byte[16];
-			bool failed = Control_Query(0, ParPayload(array, "?VR", Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text)), array);
+			uint iD;
+			byte instance;
+			if (!ParameterFields(out iD, out instance))
+			{
+				return false;
+			}
+			bool failed = Control_Query(0, ParPayload(array, "?VR", iD, instance), array);
 			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": " + ValueText(HexToUl(Module1.RxBuffer)));
 		}
 
@@ -1177,7 +1207,13 @@ namespace Service_TEC_1089
 		private unsafe bool Control_ReadLimit()
 		{
 			byte* array = stackalloc byte[16];
-			bool failed = Control_Query(0, ParPayload(array, "?VL", Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text)), array);
+			uint iD;
+			byte instance;
+			if (!ParameterFields(out iD, out instance))
+			{
+				return false;
+			}
+			bool failed = Control_Query(0, ParPayload(array, "?VL", iD, instance), array);
 			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": Min " + ValueText(HexToUl(Module1.RxBuffer)) + ", Max " + ValueText(HexToUl(Module1.RxBuffer + 8)));
 		}
 
@@ -1185,8 +1221,19 @@ namespace Service_TEC_1089
 		private unsafe bool Control_SetAsFloatParameter()
 		{
 			byte* array = stackalloc byte[24];
-			float num = Convert.ToSingle(textBox_ParValue.Text, CultureInfo.InvariantCulture);
-			byte b = Control_Set(0, VsPayload(array, Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text), *(uint*)(&num)), array);
+			uint iD;
+			byte instance;
+			float num;
+			if (!ParameterFields(out iD, out instance))
+			{
+				return false;
+			}
+			if (!float.TryParse(textBox_ParValue.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num))
+			{
+				MessageBox.Show("Parameter Value must be a number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return false;
+			}
+			byte b = Control_Set(0, VsPayload(array, iD, instance, *(uint*)(&num)), array);
 			return ControlResult(b != 0, "OK");
 		}
 
@@ -1194,7 +1241,19 @@ namespace Service_TEC_1089
 		private unsafe bool Control_SetAsintParameter()
 		{
 			byte* array = stackalloc byte[24];
-			byte b = Control_Set(0, VsPayload(array, Convert.ToUInt32(textBox_PramID.Text), Convert.ToByte(textBox_ParInst.Text), (uint)Convert.ToInt32(textBox_ParValue.Text)), array);
+			uint iD;
+			byte instance;
+			int value;
+			if (!ParameterFields(out iD, out instance))
+			{
+				return false;
+			}
+			if (!int.TryParse(textBox_ParValue.Text, out value))
+			{
+				MessageBox.Show("Parameter Value must be a whole number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return false;
+			}
+			byte b = Control_Set(0, VsPayload(array, iD, instance, (uint)value), array);
 			return ControlResult(b != 0, "OK");
 		}
 
@@ -1721,6 +1780,12 @@ namespace Service_TEC_1089
 		/// </summary>
 		private void ChangeServiceCommunication()
 		{
+			int address;
+			if (textBox_DeviceAddressForServiceCom.Text.Length > 0 && !int.TryParse(textBox_DeviceAddressForServiceCom.Text, out address))
+			{
+				MessageBox.Show("Device to be Addressed must be a number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
 			CommError();
 			if (textBox_DeviceAddressForServiceCom.Text.Length > 0)
 			{

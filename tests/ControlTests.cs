@@ -75,6 +75,25 @@ namespace Service_TEC_1089.Tests
 			Assert.Equal(stored, Device[int.Parse(id), 1]);
 		}
 
+		[Theory]
+		[InlineData("button_ParRead", "", "0", "Error: Parameter ID and Parameter Instance must be numbers.")]
+		[InlineData("button_SetAsFloat32Param", "1021", "x", "Error: Parameter Value must be a number.")]
+		[InlineData("button_SetAsint32Param", "6000", "7.5", "Error: Parameter Value must be a whole number.")]
+		public void ParameterFieldsThatAreNotNumbersAreRefused(string button, string id, string value, string message)
+		{
+			OnUi(() =>
+			{
+				StartAsHardwareConfigurator();
+				Get<TextBox>("textBox_PramID").Text = id;
+				Get<TextBox>("textBox_ParValue").Text = value;
+				Click(button);
+				Answering(null, Tick);
+				Assert.Equal(message, Messages.Single());
+				Assert.Empty(Get<ListBox>("listBox_QueryResult").Items);
+				Assert.True(Get<Timer>("timer_com").Enabled);
+			});
+		}
+
 		[Fact]
 		public void ResetDropsTheLinkAndItComesBack()
 		{
@@ -111,6 +130,24 @@ namespace Service_TEC_1089.Tests
 				Assert.Equal(address, Device[2051, 1]);
 				Assert.Equal(address.ToString(), Text("label_PAR_RS485_ADDR"));
 			});
+		}
+
+		[Fact]
+		public void SetDeviceAddressRefusesFieldsThatAreNotNumbers()
+		{
+			OnUi(() =>
+			{
+				Start(true);
+				Get<CheckBox>("checkBox_Enable_SetAddress").Checked = true;
+				Tick();
+				Get<TextBox>("textBox_SetAddress_DevType").Text = "1089";
+				Get<TextBox>("textBox_SetAddress_NewAddress").Text = "7";
+				Click("button_SetAddress_Set");
+				Answering(null, Tick);
+				Assert.Equal("Error: Device Type, Device S/N, Option and New Device Address must be numbers.", Messages.Single());
+				Assert.DoesNotContain(TakenFrames(), f => f.Contains("SA"));
+			});
+			Assert.Equal(1u, Device[2051, 1]);
 		}
 
 		[Fact]

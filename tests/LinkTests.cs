@@ -79,6 +79,11 @@ namespace Service_TEC_1089.Tests
 				Get<System.Windows.Forms.TextBox>("textBox_DeviceAddressForServiceCom").Text = "1";
 				Click("button_SetDeviceAddressForServiceCom");
 				TickUntil(() => Module1.ServiceComOK);
+				Get<System.Windows.Forms.TextBox>("textBox_DeviceAddressForServiceCom").Text = "1x";
+				Answering(null, () => Click("button_SetDeviceAddressForServiceCom"));
+				Assert.Equal("Error: Device to be Addressed must be a number.", Assert.Single(Messages));
+				Assert.Equal("1", Text("label_DeviceAddressForServiceCom"));
+				Assert.True(Module1.ServiceComOK);
 			});
 		}
 
