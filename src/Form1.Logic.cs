@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Net.Sockets;
-using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,8 +17,7 @@ namespace Service_TEC_1089
 		/// Managed resources are released only on an explicit Dispose; the finalizer path goes
 		/// straight to the base class.
 		/// </summary>
-		[HandleProcessCorruptedStateExceptions]
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
@@ -94,11 +91,9 @@ namespace Service_TEC_1089
 		private byte HEXtoChar(byte uchigh, byte uclow)
 		{
 			// Example: '4','F' gives 4*16 + 15 = 79.
-			int num = HEXtoNr(uchigh) * 16;
-			return (byte)(HEXtoNr(uclow) + num);
+			return (byte)(HEXtoNr(uchigh) * 16 + HEXtoNr(uclow));
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool IsArrayEqual(uint uiLength, byte* uc1, byte* uc2)
 		{
 			// A zero length compares nothing and returns true.
@@ -112,7 +107,6 @@ namespace Service_TEC_1089
 			return true;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool BL_Query(byte adress, uint Length, byte* ucTx_Data)
 		{
 			// With the port closed these wrappers return true (Set returns 1) without sending
@@ -124,17 +118,15 @@ namespace Service_TEC_1089
 			return true;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool ME_Query(byte adress, uint Length, byte* ucTx_Data)
 		{
-			bool flag = true;
 			if (!Module1.ComOpen)
 			{
 				return true;
 			}
 			// A checked box routes the request over the control channel (type 35) instead of the
 			// service channel (type 37).
-			if (checkBox_DisableSericeCom.Checked == flag)
+			if (checkBox_DisableSericeCom.Checked)
 			{
 				return Control_Query(0, Length, ucTx_Data);
 			}
@@ -143,19 +135,17 @@ namespace Service_TEC_1089
 
 		private unsafe byte ME_Set(byte adress, uint Length, byte* ucTx_Data)
 		{
-			bool flag = true;
 			if (!Module1.ComOpen)
 			{
 				return 1;
 			}
-			if (checkBox_DisableSericeCom.Checked == flag)
+			if (checkBox_DisableSericeCom.Checked)
 			{
 				return Control_Set(0, Length, ucTx_Data);
 			}
 			return Service_Set(adress, Length, ucTx_Data);
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Service_Query(byte adress, uint Length, byte* ucTx_Data)
 		{
 			if (Module1.ComOpen)
@@ -174,7 +164,6 @@ namespace Service_TEC_1089
 			return 1;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_Query(byte adress, uint Length, byte* ucTx_Data)
 		{
 			if (Module1.ComOpen)
@@ -193,7 +182,6 @@ namespace Service_TEC_1089
 			return 1;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool _Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
 		{
 			if (!Module1.ComOpen)
@@ -224,7 +212,6 @@ namespace Service_TEC_1089
 			return FTDI_Set(type, adress, ucLength, ucTx_Buffer);
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool ETH_Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
 		{
 			try
@@ -247,7 +234,6 @@ namespace Service_TEC_1089
 			return SetResult(ETH_Query(type, adress, ucLength, ucTx_Buffer));
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool FTDI_Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
 		{
 			uint length = ComBuildFrame(type, adress, Length, ucTx_Data);
@@ -326,7 +312,6 @@ namespace Service_TEC_1089
 		/// a good CRC; its payload goes to Module1.RxBuffer. A failed exchange calls CommError. A
 		/// refusal ("+" and the error code) returns true too, but the link stays up.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool ComReceive()
 		{
 			byte* frame = stackalloc byte[1024];
@@ -385,8 +370,7 @@ namespace Service_TEC_1089
 		private unsafe byte HexToUc(byte* uc)
 		{
 			// Two digits, high first: "7F" gives 7*16 + 15 = 127.
-			int num = HEXtoNr(uc[1]) + HEXtoNr(*uc) * 16;
-			return (byte)num;
+			return (byte)(HEXtoNr(*uc) * 16 + HEXtoNr(uc[1]));
 		}
 
 		/// <summary>
@@ -481,7 +465,6 @@ namespace Service_TEC_1089
 		/// <summary>
 		/// Reads one parameter with ?VR into Value. True on failure, as the queries.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool ReadPar(uint ID, byte Instance, out uint Value)
 		{
 			byte* array = stackalloc byte[16];
@@ -525,7 +508,7 @@ namespace Service_TEC_1089
 				{
 					if (!flag)
 					{
-						Module1.DebugComOutInitGuard &= 4294967294u;
+						Module1.DebugComOutInitGuard &= ~1u;
 					}
 				}
 			}
@@ -566,7 +549,7 @@ namespace Service_TEC_1089
 				{
 					if (!flag)
 					{
-						Module1.ComManagementInitGuard &= 4294967294u;
+						Module1.ComManagementInitGuard &= ~1u;
 					}
 				}
 			}
@@ -583,7 +566,7 @@ namespace Service_TEC_1089
 				{
 					if (!flag2)
 					{
-						Module1.ComManagementInitGuard &= 4294967293u;
+						Module1.ComManagementInitGuard &= ~2u;
 					}
 				}
 			}
@@ -784,8 +767,7 @@ namespace Service_TEC_1089
 
 		private void initialise_service()
 		{
-			Color lime = Color.Lime;
-			panel_connect.BackColor = lime;
+			panel_connect.BackColor = Color.Lime;
 			label_status.Text = "Connected";
 			PAR_Config(9);
 			PAR_Config(0);
@@ -800,8 +782,7 @@ namespace Service_TEC_1089
 			Module1.ServiceComOK = false;
 			Module1.BootloaderComOK = false;
 			label_status.Text = "Communication error with Device";
-			Color red = Color.Red;
-			panel_connect.BackColor = red;
+			panel_connect.BackColor = Color.Red;
 			if (Module1.UseEthernet)
 			{
 				ETH_CommError();
@@ -1030,8 +1011,7 @@ namespace Service_TEC_1089
 					}
 					label_status.Text = "STM32 is now in Bootloader Mode. Please restart the Service Software to reconnect.";
 					Module1.ComTimerActive = false;
-					Color black = Color.Black;
-					panel_connect.BackColor = black;
+					panel_connect.BackColor = Color.Black;
 					Module1.ServiceComOK = false;
 					Module1.BootloaderComOK = false;
 					Module1.ComOpen = false;
@@ -1053,7 +1033,6 @@ namespace Service_TEC_1089
 		/// <summary>
 		/// Sends BL; false when the device acknowledged it.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool JumpToInternalSTM32BootLoader()
 		{
 			byte* array = stackalloc byte[2];
@@ -1136,7 +1115,6 @@ namespace Service_TEC_1089
 		/// Adds the answer of a Control tab request to listBox_QueryResult: Text, or the device's
 		/// error code when it refused. True when the link failed.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool ControlResult(bool Failed, string Text)
 		{
 			if (!Failed)
@@ -1158,7 +1136,6 @@ namespace Service_TEC_1089
 			return "INT32 " + (int)Value + " / FLOAT32 " + (*(float*)(&Value)).ToString(CultureInfo.InvariantCulture);
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_GetDeviceInformation()
 		{
 			byte* array = stackalloc byte[4];
@@ -1166,7 +1143,6 @@ namespace Service_TEC_1089
 			return ControlResult(failed, RxText());
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_GetVersionInformation()
 		{
 			byte* array = stackalloc byte[4];
@@ -1177,7 +1153,6 @@ namespace Service_TEC_1089
 		/// <summary>
 		/// The Parameter ID and Instance fields as numbers; false, after a message, when either is not one.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool ParameterFields(out uint ID, out byte Instance)
 		{
 			Instance = 0;
@@ -1189,7 +1164,6 @@ namespace Service_TEC_1089
 			return false;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_ReadParameter()
 		{
 			byte* array = stackalloc byte[16];
@@ -1203,7 +1177,6 @@ namespace Service_TEC_1089
 			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": " + ValueText(HexToUl(Module1.RxBuffer)));
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_ReadLimit()
 		{
 			byte* array = stackalloc byte[16];
@@ -1217,7 +1190,6 @@ namespace Service_TEC_1089
 			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": Min " + ValueText(HexToUl(Module1.RxBuffer)) + ", Max " + ValueText(HexToUl(Module1.RxBuffer + 8)));
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_SetAsFloatParameter()
 		{
 			byte* array = stackalloc byte[24];
@@ -1237,7 +1209,6 @@ namespace Service_TEC_1089
 			return ControlResult(b != 0, "OK");
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private unsafe bool Control_SetAsintParameter()
 		{
 			byte* array = stackalloc byte[24];
@@ -1274,7 +1245,6 @@ namespace Service_TEC_1089
 			label_status.Text = ((b == 0) ? "String sent" : ("String refused (error " + b.ToString("X2") + ")"));
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool ConvToBool(string value)
 		{
 			// Only these three exact spellings count as true. Anything else, including surrounding
@@ -1314,11 +1284,10 @@ namespace Service_TEC_1089
 			}
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool BootloaderOK(uint Status)
 		{
 			// True when bit 3 of Status is clear: 0x07 gives true, 0x08 gives false.
-			return (byte)(~(Status >> 3) & 1u) != 0;
+			return (~(Status >> 3) & 1u) != 0;
 		}
 
 		private uint BootloaderError(string Error)
@@ -1469,7 +1438,7 @@ namespace Service_TEC_1089
 						return BootloaderError("Writing at offset " + num + " failed (error " + b2.ToString("X2") + ")");
 					}
 					Module1.BootloaderOffset = num + num3;
-					progressBar_Bootloader.Value = (int)((long)Module1.BootloaderOffset * (long)progressBar_Bootloader.Maximum / Module1.HexImageSize);
+					progressBar_Bootloader.Value = (int)((long)Module1.BootloaderOffset * progressBar_Bootloader.Maximum / Module1.HexImageSize);
 					if (Module1.BootloaderOffset >= Module1.HexImageSize)
 					{
 						Module1.BootloaderStep = 2u;
@@ -1851,9 +1820,6 @@ namespace Service_TEC_1089
 		private void button_login_Click(object sender, EventArgs e)
 		{
 			string text = textBox_login.Text;
-			// IsInterned returns null for text that is not in the intern pool. The literals below
-			// are interned, so matching input is still found.
-			text = string.IsInterned(text);
 			if (text == "hwcfg")
 			{
 				tabControl1.TabPages.Add(tabPage_Expert);
