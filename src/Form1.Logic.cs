@@ -405,15 +405,15 @@ namespace Service_TEC_1089
 		{
 			if (0u < Length)
 			{
-				uint num = Length;
+				uint count = Length;
 				do
 				{
 					AddUcHex(array, (byte)(*InputArray));
 					array += 2;
 					InputArray += 1;
-					num--;
+					count--;
 				}
-				while (num != 0);
+				while (count != 0);
 			}
 		}
 
@@ -455,11 +455,11 @@ namespace Service_TEC_1089
 		/// </summary>
 		private unsafe uint ParPayload(byte* array, string Command, uint ID, byte Instance)
 		{
-			uint num = AddText(array, Command);
-			AddUcHex(array + num, (byte)(ID >> 8));
-			AddUcHex(array + num + 2, (byte)ID);
-			AddUcHex(array + num + 4, Instance);
-			return num + 6;
+			uint length = AddText(array, Command);
+			AddUcHex(array + length, (byte)(ID >> 8));
+			AddUcHex(array + length + 2, (byte)ID);
+			AddUcHex(array + length + 4, Instance);
+			return length + 6;
 		}
 
 		/// <summary>
@@ -468,9 +468,9 @@ namespace Service_TEC_1089
 		private unsafe bool ReadPar(uint ID, byte Instance, out uint Value)
 		{
 			byte* array = stackalloc byte[16];
-			bool result = ME_Query(0, ParPayload(array, "?VR", ID, Instance), array);
-			Value = (result ? 0u : HexToUl(Module1.RxBuffer));
-			return result;
+			bool failed = ME_Query(0, ParPayload(array, "?VR", ID, Instance), array);
+			Value = (failed ? 0u : HexToUl(Module1.RxBuffer));
+			return failed;
 		}
 
 		/// <summary>
@@ -478,9 +478,9 @@ namespace Service_TEC_1089
 		/// </summary>
 		private unsafe uint VsPayload(byte* array, uint ID, byte Instance, uint Value)
 		{
-			uint num = ParPayload(array, "VS", ID, Instance);
-			AddUlHex(array + num, Value);
-			return num + 8;
+			uint length = ParPayload(array, "VS", ID, Instance);
+			AddUlHex(array + length, Value);
+			return length + 8;
 		}
 
 		/// <summary>
@@ -690,18 +690,18 @@ namespace Service_TEC_1089
 						MessageBox.Show("Device Type, Device S/N, Option and New Device Address must be numbers.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
-					uint num = AddText(array, "SA");
-					AddUlHex(array + num, type);
-					AddUlHex(array + num + 8, serial);
-					AddUcHex(array + num + 16, address);
-					AddUcHex(array + num + 18, option);
+					uint length = AddText(array, "SA");
+					AddUlHex(array + length, type);
+					AddUlHex(array + length + 8, serial);
+					AddUcHex(array + length + 16, address);
+					AddUcHex(array + length + 18, option);
 					if (Module1.UseEthernet)
 					{
-						ETH_Set(35, 255, num + 20, array);
+						ETH_Set(35, 255, length + 20, array);
 					}
 					else
 					{
-						FTDI_Set(35, 255, num + 20, array);
+						FTDI_Set(35, 255, length + 20, array);
 					}
 				}
 				return;
@@ -712,9 +712,9 @@ namespace Service_TEC_1089
 			}
 			CommSetTimeout(STimeout.Status);
 			uint value;
-			bool flag = ReadPar(104u, 1, out value);
+			bool failed = ReadPar(104u, 1, out value);
 			CommSetTimeout(STimeout.Standard);
-			if (!flag)
+			if (!failed)
 			{
 				Module1.ServiceComOK = true;
 				Module1.BootloaderComOK = false;
@@ -882,12 +882,12 @@ namespace Service_TEC_1089
 				case 4:
 				{
 					// The supplies are parameters 1020 to 1022.
-					Label[] array4 = new Label[3] { label_MPWR, label_M10V, label_M33V };
+					Label[] supplyLabels = new Label[3] { label_MPWR, label_M10V, label_M33V };
 					for (int j = 0; j < 3; j++)
 					{
 						if (!ReadPar(1020u + (uint)j, 1, out value))
 						{
-							array4[j].Text = (*(float*)(&value)).ToString("0.00") + " V";
+							supplyLabels[j].Text = (*(float*)(&value)).ToString("0.00") + " V";
 						}
 					}
 					if (!ReadPar(105u, 1, out value))
@@ -907,23 +907,23 @@ namespace Service_TEC_1089
 				}
 				case 8:
 				{
-					bool @checked = checkBox_Enable_SetAddress.Checked;
-					textBox_SetAddress_DevType.Enabled = @checked;
-					textBox_SetAddress_SN.Enabled = @checked;
-					textBox_SetAddress_Option.Enabled = @checked;
-					textBox_SetAddress_NewAddress.Enabled = @checked;
-					button_SetAddress_Set.Enabled = @checked;
+					bool enabled = checkBox_Enable_SetAddress.Checked;
+					textBox_SetAddress_DevType.Enabled = enabled;
+					textBox_SetAddress_SN.Enabled = enabled;
+					textBox_SetAddress_Option.Enabled = enabled;
+					textBox_SetAddress_NewAddress.Enabled = enabled;
+					button_SetAddress_Set.Enabled = enabled;
 					return;
 				}
 				case 9:
 				{
-					Label[] array2 = new Label[5] { label_MDevice_Type, label_MPAR_VER_HW_VERSION, label_MPAR_VER_HW_SERNR, label_uc_Version, label_uc_BuildNumber };
-					uint[] array3 = new uint[5] { 100u, 101u, 102u, 103u, 110u };
+					Label[] labels = new Label[5] { label_MDevice_Type, label_MPAR_VER_HW_VERSION, label_MPAR_VER_HW_SERNR, label_uc_Version, label_uc_BuildNumber };
+					uint[] ids = new uint[5] { 100u, 101u, 102u, 103u, 110u };
 					for (int i = 0; i < 5; i++)
 					{
-						if (!ReadPar(array3[i], 1, out value))
+						if (!ReadPar(ids[i], 1, out value))
 						{
-							array2[i].Text = ((int)value).ToString();
+							labels[i].Text = ((int)value).ToString();
 						}
 					}
 					return;
@@ -932,7 +932,7 @@ namespace Service_TEC_1089
 			object[][] settings = SettingsTable();
 			foreach (object[] setting in settings)
 			{
-				uint iD = (uint)(int)setting[0];
+				uint id = (uint)(int)setting[0];
 				byte instance = (byte)(int)setting[1];
 				Label label = (Label)setting[2];
 				ComboBox comboBox = setting[3] as ComboBox;
@@ -945,17 +945,17 @@ namespace Service_TEC_1089
 				}
 				if (Mode == 10 && text.Length > 0)
 				{
-					meparData = meparData + new string((sbyte*)array, 0, (int)VsPayload(array, iD, instance, (uint)number)) + "\r\n";
+					meparData = meparData + new string((sbyte*)array, 0, (int)VsPayload(array, id, instance, (uint)number)) + "\r\n";
 				}
 				if (Mode == 1 && text.Length > 0)
 				{
-					byte b = ME_Set(0, VsPayload(array, iD, instance, (uint)number), array);
-					if (b != 0)
+					byte error = ME_Set(0, VsPayload(array, id, instance, (uint)number), array);
+					if (error != 0)
 					{
 						// A refused value stays in its field.
 						if (Module1.ComOpen)
 						{
-							MessageBox.Show(label.Name.Substring(6) + ": the device refused the value (error " + b.ToString("X2") + ")", "Write Configuration Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show(label.Name.Substring(6) + ": the device refused the value (error " + error.ToString("X2") + ")", "Write Configuration Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						}
 						continue;
 					}
@@ -968,7 +968,7 @@ namespace Service_TEC_1089
 						comboBox.SelectedIndex = 0;
 					}
 				}
-				if ((Mode == 0 || (Mode == 1 && text.Length > 0)) && !ReadPar(iD, instance, out value))
+				if ((Mode == 0 || (Mode == 1 && text.Length > 0)) && !ReadPar(id, instance, out value))
 				{
 					label.Text = ((comboBox == null) ? ((int)value).ToString() : comboBox.Items[(int)(value + 1)].ToString());
 				}
@@ -1167,55 +1167,55 @@ namespace Service_TEC_1089
 		private unsafe bool Control_ReadParameter()
 		{
 			byte* array = stackalloc byte[16];
-			uint iD;
+			uint id;
 			byte instance;
-			if (!ParameterFields(out iD, out instance))
+			if (!ParameterFields(out id, out instance))
 			{
 				return false;
 			}
-			bool failed = Control_Query(0, ParPayload(array, "?VR", iD, instance), array);
+			bool failed = Control_Query(0, ParPayload(array, "?VR", id, instance), array);
 			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": " + ValueText(HexToUl(Module1.RxBuffer)));
 		}
 
 		private unsafe bool Control_ReadLimit()
 		{
 			byte* array = stackalloc byte[16];
-			uint iD;
+			uint id;
 			byte instance;
-			if (!ParameterFields(out iD, out instance))
+			if (!ParameterFields(out id, out instance))
 			{
 				return false;
 			}
-			bool failed = Control_Query(0, ParPayload(array, "?VL", iD, instance), array);
+			bool failed = Control_Query(0, ParPayload(array, "?VL", id, instance), array);
 			return ControlResult(failed, textBox_PramID.Text + "/" + textBox_ParInst.Text + ": Min " + ValueText(HexToUl(Module1.RxBuffer)) + ", Max " + ValueText(HexToUl(Module1.RxBuffer + 8)));
 		}
 
 		private unsafe bool Control_SetAsFloatParameter()
 		{
 			byte* array = stackalloc byte[24];
-			uint iD;
+			uint id;
 			byte instance;
-			float num;
-			if (!ParameterFields(out iD, out instance))
+			float value;
+			if (!ParameterFields(out id, out instance))
 			{
 				return false;
 			}
-			if (!float.TryParse(textBox_ParValue.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num))
+			if (!float.TryParse(textBox_ParValue.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
 			{
 				MessageBox.Show("Parameter Value must be a number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return false;
 			}
-			byte b = Control_Set(0, VsPayload(array, iD, instance, *(uint*)(&num)), array);
-			return ControlResult(b != 0, "OK");
+			byte error = Control_Set(0, VsPayload(array, id, instance, *(uint*)(&value)), array);
+			return ControlResult(error != 0, "OK");
 		}
 
 		private unsafe bool Control_SetAsintParameter()
 		{
 			byte* array = stackalloc byte[24];
-			uint iD;
+			uint id;
 			byte instance;
 			int value;
-			if (!ParameterFields(out iD, out instance))
+			if (!ParameterFields(out id, out instance))
 			{
 				return false;
 			}
@@ -1224,8 +1224,8 @@ namespace Service_TEC_1089
 				MessageBox.Show("Parameter Value must be a whole number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return false;
 			}
-			byte b = Control_Set(0, VsPayload(array, iD, instance, (uint)value), array);
-			return ControlResult(b != 0, "OK");
+			byte error = Control_Set(0, VsPayload(array, id, instance, (uint)value), array);
+			return ControlResult(error != 0, "OK");
 		}
 
 		/// <summary>
@@ -1241,8 +1241,8 @@ namespace Service_TEC_1089
 				return;
 			}
 			byte* array = stackalloc byte[meparData.Length];
-			byte b = ME_Set(0, AddText(array, meparData), array);
-			label_status.Text = ((b == 0) ? "String sent" : ("String refused (error " + b.ToString("X2") + ")"));
+			byte error = ME_Set(0, AddText(array, meparData), array);
+			label_status.Text = ((error == 0) ? "String sent" : ("String refused (error " + error.ToString("X2") + ")"));
 		}
 
 		private bool ConvToBool(string value)
@@ -1269,11 +1269,11 @@ namespace Service_TEC_1089
 			// While an update runs, the timer ticks every 1 and each tick calls BootloaderExec up
 			// to 10 times, stopping early on a nonzero result.
 			timer_com.Interval = 1;
-			int num = 0;
+			int calls = 0;
 			while (BootloaderExec() == 0)
 			{
-				num++;
-				if (num >= 10)
+				calls++;
+				if (calls >= 10)
 				{
 					break;
 				}
@@ -1310,84 +1310,84 @@ namespace Service_TEC_1089
 			{
 				return;
 			}
-			string[] array = File.ReadAllLines(openFileDialog_hex.FileName);
-			List<uint> list = new List<uint>();
-			List<byte[]> list2 = new List<byte[]>();
-			uint num = 0u;
-			uint num2 = uint.MaxValue;
-			uint num3 = 0u;
-			bool flag = false;
-			string text = null;
-			foreach (string text2 in array)
+			string[] lines = File.ReadAllLines(openFileDialog_hex.FileName);
+			List<uint> addresses = new List<uint>();
+			List<byte[]> blocks = new List<byte[]>();
+			uint baseAddress = 0u;
+			uint lowest = uint.MaxValue;
+			uint end = 0u;
+			bool ended = false;
+			string error = null;
+			foreach (string fileLine in lines)
 			{
-				string text3 = text2.Trim();
-				if (text3.Length == 0 || flag)
+				string line = fileLine.Trim();
+				if (line.Length == 0 || ended)
 				{
 					continue;
 				}
-				byte[] array2 = new byte[(text3.Length - 1) / 2];
-				byte b = 0;
-				for (int j = 0; j < array2.Length; j++)
+				byte[] record = new byte[(line.Length - 1) / 2];
+				byte sum = 0;
+				for (int j = 0; j < record.Length; j++)
 				{
-					array2[j] = HEXtoChar((byte)text3[2 * j + 1], (byte)text3[2 * j + 2]);
-					b = (byte)(b + array2[j]);
+					record[j] = HEXtoChar((byte)line[2 * j + 1], (byte)line[2 * j + 2]);
+					sum = (byte)(sum + record[j]);
 				}
-				if (text3[0] != ':' || text3.Length % 2 == 0 || array2.Length < 5 || array2.Length != array2[0] + 5 || b != 0)
+				if (line[0] != ':' || line.Length % 2 == 0 || record.Length < 5 || record.Length != record[0] + 5 || sum != 0)
 				{
-					text = "Bad record: " + text3;
+					error = "Bad record: " + line;
 					break;
 				}
-				uint num4 = (uint)((array2[1] << 8) | array2[2]);
-				switch (array2[3])
+				uint address = (uint)((record[1] << 8) | record[2]);
+				switch (record[3])
 				{
 					case 0:
 					{
-						byte[] array3 = new byte[array2[0]];
-						Array.Copy(array2, 4, array3, 0, array3.Length);
-						list.Add(num + num4);
-						list2.Add(array3);
-						num2 = Math.Min(num2, num + num4);
-						num3 = Math.Max(num3, (uint)((int)(num + num4) + array3.Length));
+						byte[] data = new byte[record[0]];
+						Array.Copy(record, 4, data, 0, data.Length);
+						addresses.Add(baseAddress + address);
+						blocks.Add(data);
+						lowest = Math.Min(lowest, baseAddress + address);
+						end = Math.Max(end, baseAddress + address + (uint)data.Length);
 						break;
 					}
 					case 1:
-						flag = true;
+						ended = true;
 						break;
 					case 2:
-						num = (uint)((array2[4] << 8) | array2[5]) << 4;
+						baseAddress = (uint)((record[4] << 8) | record[5]) << 4;
 						break;
 					case 4:
-						num = (uint)((array2[4] << 8) | array2[5]) << 16;
+						baseAddress = (uint)((record[4] << 8) | record[5]) << 16;
 						break;
 				}
 			}
-			if (text == null && (!flag || list.Count == 0))
+			if (error == null && (!ended || addresses.Count == 0))
 			{
-				text = "No data or no end record";
+				error = "No data or no end record";
 			}
-			if (text != null)
+			if (error != null)
 			{
-				MessageBox.Show("The file " + openFileDialog_hex.FileName + " is not a valid hex file.\n" + text, "Load Hex File", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show("The file " + openFileDialog_hex.FileName + " is not a valid hex file.\n" + error, "Load Hex File", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			uint num5 = num3 - num2;
-			byte[] array4 = new byte[(num5 + 3) & 0xFFFFFFFCu];
-			for (int k = 0; k < array4.Length; k++)
+			uint size = end - lowest;
+			byte[] image = new byte[(size + 3) & 0xFFFFFFFCu];
+			for (int k = 0; k < image.Length; k++)
 			{
-				array4[k] = byte.MaxValue;
+				image[k] = byte.MaxValue;
 			}
-			for (int l = 0; l < list.Count; l++)
+			for (int l = 0; l < addresses.Count; l++)
 			{
-				Array.Copy(list2[l], 0L, array4, list[l] - num2, list2[l].Length);
+				Array.Copy(blocks[l], 0L, image, addresses[l] - lowest, blocks[l].Length);
 			}
-			uint num6 = uint.MaxValue;
-			for (int m = 0; m < array4.Length; m += 4)
+			uint crc = uint.MaxValue;
+			for (int m = 0; m < image.Length; m += 4)
 			{
-				num6 = CRC32Calc(num6, BitConverter.ToUInt32(array4, m));
+				crc = CRC32Calc(crc, BitConverter.ToUInt32(image, m));
 			}
-			Module1.HexImage = array4;
-			Module1.HexImageSize = num5;
-			Module1.HexImageCRC = num6;
+			Module1.HexImage = image;
+			Module1.HexImageSize = size;
+			Module1.HexImageCRC = crc;
 			button_UpdateDevice.Enabled = true;
 		}
 
@@ -1404,20 +1404,20 @@ namespace Service_TEC_1089
 				return 1u;
 			}
 			byte* array = stackalloc byte[300];
-			uint num = Module1.BootloaderOffset;
+			uint offset = Module1.BootloaderOffset;
 			switch (Module1.BootloaderStep)
 			{
 				case 0u:
 				{
-					uint num2 = AddText(array, "BU");
-					AddUlHex(array + num2, Module1.HexImageSize);
-					AddUlHex(array + num2 + 8, Module1.HexImageCRC);
+					uint length = AddText(array, "BU");
+					AddUlHex(array + length, Module1.HexImageSize);
+					AddUlHex(array + length + 8, Module1.HexImageCRC);
 					CommSetTimeout(STimeout.MaxMenuTimeout);
-					byte b = ME_Set(0, num2 + 16, array);
+					byte error = ME_Set(0, length + 16, array);
 					CommSetTimeout(STimeout.Standard);
-					if (b != 0)
+					if (error != 0)
 					{
-						return BootloaderError("The device did not start the update (error " + b.ToString("X2") + ")");
+						return BootloaderError("The device did not start the update (error " + error.ToString("X2") + ")");
 					}
 					Module1.BootloaderOffset = 0u;
 					Module1.BootloaderStep = 1u;
@@ -1425,19 +1425,19 @@ namespace Service_TEC_1089
 				}
 				case 1u:
 				{
-					uint num3 = Math.Min(128u, Module1.HexImageSize - num);
-					uint num4 = AddText(array, "BW");
-					AddUlHex(array + num4, num);
+					uint blockSize = Math.Min(128u, Module1.HexImageSize - offset);
+					uint length = AddText(array, "BW");
+					AddUlHex(array + length, offset);
 					fixed (byte* ptr = Module1.HexImage)
 					{
-						AddUcArrayHex(array + num4 + 8, (sbyte*)(ptr + num), num3);
+						AddUcArrayHex(array + length + 8, (sbyte*)(ptr + offset), blockSize);
 					}
-					byte b2 = ME_Set(0, num4 + 8 + 2 * num3, array);
-					if (b2 != 0)
+					byte error = ME_Set(0, length + 8 + 2 * blockSize, array);
+					if (error != 0)
 					{
-						return BootloaderError("Writing at offset " + num + " failed (error " + b2.ToString("X2") + ")");
+						return BootloaderError("Writing at offset " + offset + " failed (error " + error.ToString("X2") + ")");
 					}
-					Module1.BootloaderOffset = num + num3;
+					Module1.BootloaderOffset = offset + blockSize;
 					progressBar_Bootloader.Value = (int)((long)Module1.BootloaderOffset * progressBar_Bootloader.Maximum / Module1.HexImageSize);
 					if (Module1.BootloaderOffset >= Module1.HexImageSize)
 					{
@@ -1447,10 +1447,10 @@ namespace Service_TEC_1089
 				}
 				case 2u:
 				{
-					byte b3 = ME_Set(0, AddText(array, "BF"), array);
-					if (b3 != 0)
+					byte error = ME_Set(0, AddText(array, "BF"), array);
+					if (error != 0)
 					{
-						return BootloaderError("The device did not finish the update (error " + b3.ToString("X2") + ")");
+						return BootloaderError("The device did not finish the update (error " + error.ToString("X2") + ")");
 					}
 					Module1.BootloaderStep = 3u;
 					return 1u;
@@ -1462,12 +1462,12 @@ namespace Service_TEC_1089
 						// A link that dropped, while the device restarts, is asked again once it is back.
 						return Module1.ComOpen ? BootloaderError("The device refused the status query") : 1u;
 					}
-					uint num5 = HexToUc(Module1.RxBuffer);
-					if ((num5 & 1) != 0)
+					uint status = HexToUc(Module1.RxBuffer);
+					if ((status & 1) != 0)
 					{
 						return 1u;
 					}
-					if (!BootloaderOK(num5))
+					if (!BootloaderOK(status))
 					{
 						return BootloaderError("The device rejected the image (CRC error)");
 					}
@@ -1644,35 +1644,35 @@ namespace Service_TEC_1089
 			{
 				return;
 			}
-			int num = 0;
+			int found = 0;
 			object[][] settings = SettingsTable();
-			string[] array = File.ReadAllLines(openFileDialog_Ini.FileName);
-			foreach (string text in array)
+			string[] lines = File.ReadAllLines(openFileDialog_Ini.FileName);
+			foreach (string line in lines)
 			{
-				int num2 = text.IndexOf('=');
-				if (num2 <= 0)
+				int separator = line.IndexOf('=');
+				if (separator <= 0)
 				{
 					continue;
 				}
-				string text3 = "label_" + text.Substring(0, num2).Trim();
+				string name = "label_" + line.Substring(0, separator).Trim();
 				foreach (object[] setting in settings)
 				{
-					if (((Label)setting[2]).Name == text3)
+					if (((Label)setting[2]).Name == name)
 					{
-						string text2 = text.Substring(num2 + 1).Trim();
+						string value = line.Substring(separator + 1).Trim();
 						if (setting[3] is ComboBox comboBox)
 						{
-							comboBox.SelectedIndex = comboBox.Items.IndexOf(text2);
+							comboBox.SelectedIndex = comboBox.Items.IndexOf(value);
 						}
 						else
 						{
-							((TextBox)setting[3]).Text = text2;
+							((TextBox)setting[3]).Text = value;
 						}
-						num++;
+						found++;
 					}
 				}
 			}
-			if (num == 0)
+			if (found == 0)
 			{
 				MessageBox.Show("The file " + openFileDialog_Ini.FileName + " holds no known setting.", "Import Config", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
@@ -1686,7 +1686,7 @@ namespace Service_TEC_1089
 		private uint CRC32Calc(uint CRC, uint Data)
 		{
 			CRC ^= Data;
-			uint num = 32u;
+			uint bits = 32u;
 			do
 			{
 				if ((CRC & 0x80000000u) != 0)
@@ -1697,9 +1697,9 @@ namespace Service_TEC_1089
 				{
 					CRC <<= 1;
 				}
-				num--;
+				bits--;
 			}
-			while (num != 0);
+			while (bits != 0);
 			return CRC;
 		}
 
